@@ -25,8 +25,9 @@ namespace JudgingTroubles
                 resBorut[i] = Console.ReadLine();
             // Both lists are reduced to counts first, so the answer ignores order.
             Console.WriteLine(NajvecUjemanj(FrekvenceRezultatov(resAnka), FrekvenceRezultatov(resBorut)));
-            // Keeps the console window open until a key is pressed.
-            Console.ReadKey();
+            // Keeps the console window open until a key is pressed; skipped when input is redirected.
+            if (!Console.IsInputRedirected)
+                Console.ReadKey();
         }
 
         /// <summary>
